@@ -216,7 +216,6 @@ namespace Aegis_v2
             option_url_link.ForeColor = Color.White;
             option_url_link.Location = new Point(85, 15);
             option_url_link.Name = "option_url_link";
-            option_url_link.PlaceholderText = "https://example.com/api";
             option_url_link.Size = new Size(348, 16);
             option_url_link.TabIndex = 1;
             option_url_link.TextChanged += option_url_link_TextChanged;
@@ -250,7 +249,6 @@ namespace Aegis_v2
             options_opacity_value.ForeColor = Color.White;
             options_opacity_value.Location = new Point(85, 15);
             options_opacity_value.Name = "options_opacity_value";
-            options_opacity_value.PlaceholderText = "100%";
             options_opacity_value.Size = new Size(349, 16);
             options_opacity_value.TabIndex = 1;
             options_opacity_value.Text = "100%";

@@ -216,8 +216,14 @@ namespace Aegis_v2
         private void Aegis_TextChanged(object sender, EventArgs e)
         {
             // This runs on every keystroke. Text that doesn't parse, such as an empty box while
-            // retyping, makes cto throw from this handler.
-            Opacity = cto(options_opacity_value.Text);
+            // retyping, leaves Opacity as it was until the text parses.
+            try
+            {
+                Opacity = cto(options_opacity_value.Text);
+            }
+            catch (ArgumentException)
+            {
+            }
 
         }
 
