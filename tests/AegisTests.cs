@@ -213,6 +213,7 @@ namespace Aegis_v2.Tests
             console.GetStringBuilder().Clear();
             using (var aegis = Start())
             {
+                Find<TextBox>(aegis, "option_url_link").Text = "";
                 Find<Button>(aegis, "execute").PerformClick();
                 PumpUntil(() => console.ToString().Length > 0);
                 Assert.StartsWith("An error occurred:", console.ToString());
