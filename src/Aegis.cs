@@ -165,13 +165,15 @@ namespace Aegis_v2
                     else
                     {
                         Console.WriteLine($"Failed to send code. Status code: {response.StatusCode}");
+                        MessageBox.Show($"Failed to send code. Status code: {response.StatusCode}");
                     }
                 }
                 catch (Exception ex)
                 {
                     // Any failure, including an empty or malformed endpoint, lands here and is
-                    // only written to the console. The window shows nothing.
+                    // written to the console and shown in a message box.
                     Console.WriteLine("An error occurred: " + ex.Message);
+                    MessageBox.Show("An error occurred: " + ex.Message);
                 }
             }
         }

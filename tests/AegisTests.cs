@@ -208,15 +208,31 @@ namespace Aegis_v2.Tests
         [Fact]
         public void ExecuteReportsFailures()
         {
-            Assert.Equal("Failed to send code. Status code: NotFound", Execute(HttpStatusCode.NotFound, out _, out _));
-
-            console.GetStringBuilder().Clear();
-            using (var aegis = Start())
+            // Closes the message box that each failure shows, so that the test goes on.
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50, Enabled = true })
             {
-                Find<TextBox>(aegis, "option_url_link").Text = "";
-                Find<Button>(aegis, "execute").PerformClick();
-                PumpUntil(() => console.ToString().Length > 0);
-                Assert.StartsWith("An error occurred:", console.ToString());
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        if (!(form is Aegis))
+                        {
+                            form.Close();
+                            break;
+                        }
+                    }
+                };
+
+                Assert.Equal("Failed to send code. Status code: NotFound", Execute(HttpStatusCode.NotFound, out _, out _));
+
+                console.GetStringBuilder().Clear();
+                using (var aegis = Start())
+                {
+                    Find<TextBox>(aegis, "option_url_link").Text = "";
+                    Find<Button>(aegis, "execute").PerformClick();
+                    PumpUntil(() => console.ToString().Length > 0);
+                    Assert.StartsWith("An error occurred:", console.ToString());
+                }
             }
         }
     }
