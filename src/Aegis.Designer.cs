@@ -252,7 +252,7 @@ namespace Aegis_v2
             options_opacity_value.Size = new Size(349, 16);
             options_opacity_value.TabIndex = 1;
             options_opacity_value.Text = "100%";
-            options_opacity_value.TextChanged += Aegis_TextChanged;
+            options_opacity_value.TextChanged += options_opacity_value_TextChanged;
             // 
             // options_opacity_name
             // 

@@ -200,7 +200,7 @@ namespace Aegis_v2
 
 
         //FORM opacity
-        static double cto(string percentString)
+        static double ConvertToOpacity(string percentString)
         {
             // The percent sign is optional: "80%" and "80" both give 0.8. Parsing follows the
             // current culture.
@@ -215,13 +215,13 @@ namespace Aegis_v2
                 throw new ArgumentException("Invalid percent string");
             }
         }
-        private void Aegis_TextChanged(object sender, EventArgs e)
+        private void options_opacity_value_TextChanged(object sender, EventArgs e)
         {
             // This runs on every keystroke. Text that doesn't parse, such as an empty box while
             // retyping, leaves Opacity as it was until the text parses.
             try
             {
-                Opacity = cto(options_opacity_value.Text);
+                Opacity = ConvertToOpacity(options_opacity_value.Text);
             }
             catch (ArgumentException)
             {
