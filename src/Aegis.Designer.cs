@@ -53,7 +53,7 @@ namespace Aegis_v2
             options_opacity = new Panel();
             options_opacity_value = new TextBox();
             options_opacity_name = new Label();
-            panel1 = new Panel();
+            options_topmost = new Panel();
             option_topmost_trigger = new CheckBox();
             option_topmost_name = new Label();
             EXECUTOR.SuspendLayout();
@@ -63,7 +63,7 @@ namespace Aegis_v2
             OPTIONS.SuspendLayout();
             options_url.SuspendLayout();
             options_opacity.SuspendLayout();
-            panel1.SuspendLayout();
+            options_topmost.SuspendLayout();
             SuspendLayout();
             // 
             // EXECUTOR
@@ -190,7 +190,7 @@ namespace Aegis_v2
             // 
             OPTIONS.Controls.Add(options_url);
             OPTIONS.Controls.Add(options_opacity);
-            OPTIONS.Controls.Add(panel1);
+            OPTIONS.Controls.Add(options_topmost);
             OPTIONS.Dock = DockStyle.Fill;
             OPTIONS.FlowDirection = FlowDirection.TopDown;
             OPTIONS.Location = new Point(0, 0);
@@ -265,16 +265,16 @@ namespace Aegis_v2
             options_opacity_name.TabIndex = 0;
             options_opacity_name.Text = "OPACITY:";
             // 
-            // panel1
+            // options_topmost
             // 
-            panel1.BackColor = Color.FromArgb(15, 15, 15);
-            panel1.Controls.Add(option_topmost_trigger);
-            panel1.Controls.Add(option_topmost_name);
-            panel1.Location = new Point(6, 123);
-            panel1.Margin = new Padding(6, 9, 3, 3);
-            panel1.Name = "panel1";
-            panel1.Size = new Size(446, 45);
-            panel1.TabIndex = 1;
+            options_topmost.BackColor = Color.FromArgb(15, 15, 15);
+            options_topmost.Controls.Add(option_topmost_trigger);
+            options_topmost.Controls.Add(option_topmost_name);
+            options_topmost.Location = new Point(6, 123);
+            options_topmost.Margin = new Padding(6, 9, 3, 3);
+            options_topmost.Name = "options_topmost";
+            options_topmost.Size = new Size(446, 45);
+            options_topmost.TabIndex = 1;
             // 
             // option_topmost_trigger
             // 
@@ -328,8 +328,8 @@ namespace Aegis_v2
             options_url.PerformLayout();
             options_opacity.ResumeLayout(false);
             options_opacity.PerformLayout();
-            panel1.ResumeLayout(false);
-            panel1.PerformLayout();
+            options_topmost.ResumeLayout(false);
+            options_topmost.PerformLayout();
             ResumeLayout(false);
         }
 
@@ -351,7 +351,7 @@ namespace Aegis_v2
         private Panel options_url;
         private Label option_url_name;
         private TextBox option_url_link;
-        private Panel panel1;
+        private Panel options_topmost;
         private CheckBox option_topmost_trigger;
         private Label option_topmost_name;
         private Panel options_opacity;
