@@ -174,7 +174,7 @@ namespace Aegis_v2
             tabsettings.Size = new Size(39, 39);
             tabsettings.TabIndex = 1;
             tabsettings.UseVisualStyleBackColor = false;
-            tabsettings.Click += tabsettings_Click_1;
+            tabsettings.Click += tabsettings_Click;
             // 
             // SETTINGS
             // 

@@ -121,7 +121,7 @@ namespace Aegis_v2
             SETTINGS.Visible = false;
         }
 
-        private void tabsettings_Click_1(object sender, EventArgs e)
+        private void tabsettings_Click(object sender, EventArgs e)
         {
             EXECUTOR.Visible = false;
             SETTINGS.Visible = true;
