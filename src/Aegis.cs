@@ -33,7 +33,7 @@ namespace Aegis_v2
 
 
             //Set API URL from config
-            if (File.Exists(cfile) != false)
+            if (File.Exists(cfile))
             {
                 string myJsonGet = File.ReadAllText(cfile);
                 // Invalid JSON in the file throws here, inside the form constructor.
@@ -62,16 +62,15 @@ namespace Aegis_v2
             }
             else
             {
-                string path = "config.json";
                 // The handle is released so that WriteAllText can open the same file.
-                FileStream fs = File.Create("config.json");
+                FileStream fs = File.Create(cfile);
                 fs.Dispose();
 
                 // These defaults match the designer state, with topmost on.
                 var contents = new { api = "", editor = "", topmost = true };
                 string json = JsonConvert.SerializeObject(contents);
 
-                File.WriteAllText(path, json);
+                File.WriteAllText(cfile, json);
 
             }
 
