@@ -85,7 +85,7 @@ namespace Aegis_v2
 
         private void execute_MouseLeave(object sender, EventArgs e)
         {
-            execute.ForeColor = Color.FromArgb(255,255,255);
+            execute.ForeColor = Color.White;
         }
 
         private void clear_MouseEnter(object sender, EventArgs e)
@@ -95,7 +95,7 @@ namespace Aegis_v2
 
         private void clear_MouseLeave(object sender, EventArgs e)
         {
-            clear.ForeColor = Color.FromArgb(255,255,255);
+            clear.ForeColor = Color.White;
         }
         private void clear_Click(object sender, EventArgs e)
         {
