@@ -35,9 +35,9 @@ namespace Aegis_v2
             //Set API URL from config
             if (File.Exists(cfile))
             {
-                string myJsonGet = File.ReadAllText(cfile);
+                string configJson = File.ReadAllText(cfile);
                 // Invalid JSON in the file throws here, inside the form constructor.
-                dynamic jsonObject = JsonConvert.DeserializeObject(myJsonGet);
+                dynamic jsonObject = JsonConvert.DeserializeObject(configJson);
 
                 //Set api url
                 this.urllink = (string)jsonObject.api;
