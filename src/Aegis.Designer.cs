@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
-using System.Text;
 using System.Windows.Forms;
-using Newtonsoft.Json;
-using System.Net.Http;
 
 namespace Aegis_v2
 {
